@@ -2,6 +2,7 @@ using Microsoft.Windows.Design.Metadata;
 using Microsoft.Windows.Design;
 using Syncfusion.UI.Xaml.SmithChart;
 
+[assembly: ProvideMetadata(typeof(Syncfusion.SfSmithChart.WPF.Expression.Design.Metadata))]
 
 namespace Syncfusion.SfSmithChart.WPF.Expression.Design
 {
