@@ -12,7 +12,7 @@ namespace Syncfusion.SfSmithChart.WPF.Expression.Design
     /// </summary>
     internal class Metadata : IProvideAttributeTable
     {
-        public Microsoft.Windows.Design.Metadata.AttributeTable AttributeTable
+        public AttributeTable AttributeTable
         {
             get
             {
